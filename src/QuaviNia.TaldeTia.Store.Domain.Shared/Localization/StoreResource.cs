@@ -1,0 +1,9 @@
+using Volo.Abp.Localization;
+
+namespace QuaviNia.TaldeTia.Store.Localization;
+
+[LocalizationResourceName("Store")]
+public class StoreResource
+{
+    
+}

@@ -1,0 +1,11 @@
+using Volo.Abp;
+
+namespace QuaviNia.TaldeTia.Store.Exceptions;
+
+public class CodeAlreadyExistsErrorException : BusinessException
+{
+    public CodeAlreadyExistsErrorException(string name) : base("Store:00004")
+    {
+        WithData(nameof(name), name);
+    }
+}
