@@ -4,7 +4,7 @@ namespace QuaviNia.TaldeTia.Store.Exceptions;
 
 public class ParameterValueErrorException : BusinessException
 {
-    public ParameterValueErrorException(string name) : base("Store:00002")
+    public ParameterValueErrorException(string name) : base("Store:00015")
     {
         WithData(nameof(name), name);
     }

@@ -4,7 +4,7 @@ namespace QuaviNia.TaldeTia.Store.Exceptions;
 
 public class ParameterTypeErrorException : BusinessException
 {
-    public ParameterTypeErrorException(string name) : base("Store:00001")
+    public ParameterTypeErrorException(string name) : base("Store:00014")
     {
         WithData(nameof(name), name);
     }

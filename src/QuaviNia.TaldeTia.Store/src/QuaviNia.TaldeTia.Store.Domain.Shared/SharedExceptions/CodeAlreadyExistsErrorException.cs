@@ -4,7 +4,7 @@ namespace QuaviNia.TaldeTia.Store.Exceptions;
 
 public class CodeAlreadyExistsErrorException : BusinessException
 {
-    public CodeAlreadyExistsErrorException(string name) : base("Store:00004")
+    public CodeAlreadyExistsErrorException(string name) : base("Store:00017")
     {
         WithData(nameof(name), name);
     }

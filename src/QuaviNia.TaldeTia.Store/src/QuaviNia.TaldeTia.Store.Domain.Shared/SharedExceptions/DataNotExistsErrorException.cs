@@ -4,7 +4,7 @@ namespace QuaviNia.TaldeTia.Store.Exceptions;
 
 public class DataNotExistsErrorException : BusinessException
 {
-    public DataNotExistsErrorException(string name, object? data = null) : base("Store:00003")
+    public DataNotExistsErrorException(string name, object? data = null) : base("Store:00016")
     {
         WithData(nameof(name), name);
         WithData(nameof(data), data);

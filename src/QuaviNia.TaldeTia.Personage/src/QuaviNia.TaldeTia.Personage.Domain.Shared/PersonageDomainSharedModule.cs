@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.TaldeTia.Personage;
+
+public class PersonageDomainSharedModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.TaldeTia.Shop;
+
+public class ShopDomainSharedModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.TaldeTia.Spider;
+
+public class SpiderDomainSharedModule : AbpModule
+{
+}

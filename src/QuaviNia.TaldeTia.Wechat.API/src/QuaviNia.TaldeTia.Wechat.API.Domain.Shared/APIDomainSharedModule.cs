@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.TaldeTia.Wechat.API;
+
+public class APIDomainSharedModule : AbpModule
+{
+}
